@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using System.Xml.Linq;
 
 namespace Microsoft.Phone.Controls
 {
@@ -41,8 +40,6 @@ namespace System.Windows.Navigation
 
     public sealed class NavigationService
     {
-        static readonly XNamespace X = "http://schemas.microsoft.com/winfx/2006/xaml";
-
         readonly PhoneApplicationFrame frame;
         readonly Stack<PhoneApplicationPage> backStack = new Stack<PhoneApplicationPage>();
 
@@ -59,7 +56,7 @@ namespace System.Windows.Navigation
         /// </summary>
         public bool Navigate(Uri source)
         {
-            string pageClass = (string)Application.ReadXaml(source).Attribute(X + "Class");
+            string pageClass = (string)Application.ReadXaml(source).Attribute(Application.X + "Class");
             var page = (PhoneApplicationPage)Activator.CreateInstance(typeof(Application).Assembly.GetType(pageClass, true));
             page.NavigationService = this;
             if (frame.Content != null) backStack.Push(frame.Content);
