@@ -938,8 +938,8 @@ namespace CountryCode
                 break;
 
                 default:
-                    counname = "The entered country code is not correct. Please check for typing errors.";
-                break;
+                    textBlock4.Text = "The entered country code is not correct. Please check for typing errors.";
+                return;
             }
 
             textBlock4.Text = "The country name is :"+counname;

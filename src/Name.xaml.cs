@@ -22,9 +22,9 @@ namespace CountryCode
         /// </summary>
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            // Every switch branch, including default, assigns this variable. That lets the
-            // compiler accept its use after the switch without an initial value. A new case must
-            // also assign it before its break, or the build fails.
+            // Every switch branch but default, which shows its hint and returns, assigns this
+            // variable. That lets the compiler accept its use after the switch without an initial
+            // value. A new case must also assign it before its break, or the build fails.
             String code;
             // The raw text is kept as typed. Only the switch subject is lowered, so the case
             // labels are compared against a lowered copy.
@@ -32,9 +32,8 @@ namespace CountryCode
             // Lowering makes the match ignore case, so "India", "INDIA" and "india" all reach the
             // same branch. Surrounding spaces are not trimmed, so " india" or "india " falls to
             // default. Every case label must be written in lower case, or it can never match.
-            // ToLower uses the current culture, so a label with letters whose lowering differs by
-            // culture may match on some phones and not on others.
-            switch (counname.ToLower())
+            // The invariant culture lowers the same on every phone, so a Turkish "I" still matches.
+            switch (counname.ToLowerInvariant())
             {
             
             
@@ -1228,18 +1227,16 @@ namespace CountryCode
                 break;
 
                 // Reached for any text without an exact label, including an empty box. The hint is
-                // placed into the same variable as a real code, so it is shown through the same
-                // output line below.
+                // shown alone, without the code prefix below.
                 default:
                     // This text is shown to the user in place of a code. Changing it changes only
                     // the message, not the control flow.
-                    code = "The entered country name is not correct. Please check for spelling errors.";
-                break;
+                    textBlock4.Text = "The entered country name is not correct. Please check for spelling errors.";
+                return;
          }
 
-            // The prefix is always prepended, so the hint message from default also appears after
-            // "The country code is :". No space is added after the colon, so a code appears
-            // directly after it, for example "The country code is :91".
+            // The prefix is prepended to a found code. No space is added after the colon, so a code
+            // appears directly after it, for example "The country code is :91".
             textBlock4.Text = "The country code is :"+code;            
         }
 

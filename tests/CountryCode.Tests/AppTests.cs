@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -11,7 +12,7 @@ namespace CountryCode.Tests
     public class AppTests
     {
         const string Menu = "[Page1]";
-        const string NameHint = "The country code is :The entered country name is not correct. Please check for spelling errors.";
+        const string NameHint = "The entered country name is not correct. Please check for spelling errors.";
 
         // The pages that the device prints: the start page, then one after each command.
         static string[] Run(params string[] commands)
@@ -52,8 +53,20 @@ namespace CountryCode.Tests
                 "tap textBox1", "tap button1");
             Assert.EndsWith("The country code is :91\n", pages[3]);
             Assert.EndsWith("The country code is :91\n", pages[6]);
-            Assert.EndsWith(NameHint + "\n", pages[9]);
-            Assert.EndsWith(NameHint + "\n", pages[11]);
+            Assert.EndsWith("\n" + NameHint + "\n", pages[9]);
+            Assert.EndsWith("\n" + NameHint + "\n", pages[11]);
+
+            // A Turkish phone lowers "I" to a dotless letter; the lookup must still match.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                Assert.EndsWith("The country code is :91\n", Run("tap radioButton1", "type India", "tap button1")[3]);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
@@ -75,7 +88,7 @@ namespace CountryCode.Tests
             Assert.StartsWith("[Code]", pages[1]);
             Assert.EndsWith("The country name is :India\n", pages[3]);
             Assert.EndsWith("The country name is :Canada and United States of America\n", pages[6]);
-            Assert.EndsWith("The country name is :The entered country code is not correct. Please check for typing errors.\n", pages[9]);
+            Assert.EndsWith("\nThe entered country code is not correct. Please check for typing errors.\n", pages[9]);
             AssertMenuClear(pages[10]);
         }
     }
