@@ -44,13 +44,6 @@ namespace System.Windows
     {
         internal static readonly XNamespace X = "http://schemas.microsoft.com/winfx/2006/xaml";
 
-        public Application()
-        {
-            Current = this;
-        }
-
-        public static Application Current { get; private set; }
-
         public FrameworkElement RootVisual { get; set; }
 
         /// <summary>
